@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+namespace WindowsTestAchatH7
+{
+    public partial class FrmTestAchatH7 : Form
+    {
+        #region Fonctions
+
+        public FrmTestAchatH7()
+        {
+            InitializeComponent();
+          
+        }
+
+        private void BtnAjouter_Click(object sender, EventArgs e)
+        {
+            if (TxtPrix.Text != "")
+            {
+                ListPrix.Items.Add(TxtPrix.Text);
+                TxtPrix.Clear();
+                TxtPrix.Select();
+            }
+        }
+
+        private void TxtPrix_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            int i;
+            int m = e.KeyChar;
+            bool ok = int.TryParse(Convert.ToString(e.KeyChar), out i);
+            if ((ok == true) || (m == 8) || (m == ','))
+            {
+
+            }
+            else
+            {
+                e.Handled = true;
+            }
+        }
+
+            
+        private void BtnCalculer_Click(object sender, EventArgs e)
+        {
+            double total = 0.0, Moy, Prct;
+            int max = ListPrix.Items.Count;
+            double[] Prix = new double[max];
+            // trouver le prix moyen
+            for (int i = 0; i <= max - 1; i++)
+            {
+                Prix[i] = Convert.ToDouble(ListPrix.Items[i]);
+                total = total + Prix[i];
+
+            }
+            Moy = total / max;
+            Moy = Math.Round(Moy, 2);
+            // Trouver le pourcentage de chaque prix par rapport a la moyene.
+            for (int i = 0; i <= max - 1; i++)
+            {
+                Prct = Math.Round((Prix[i] / Moy) * 100, 2);
+                ListPourcentages.Items.Add(Prix[i] + " € /" + Moy + " € ==> Prct = " + Prct + " %");
+            }
+
+            //Ajouter la valaur du prix moyen
+            TxtPrixMoyen.Text = Moy + " €"; 
+        }
+        #endregion
+
+        private void BtnTrier_Click(object sender, EventArgs e)
+        {
+            int min, i, max;
+            int j = 0;
+            max = ListPrix.Items.Count;
+            double[] tab = new double[max];
+            for (j = 0; j <= max - 1; j++)
+                tab[j] = Convert.ToDouble(ListPrix.Items[j]);
+            ListPrix.Items.Clear();
+
+            for (j = 0; j <= max -2; j++)
+            {
+                min = j;
+                for (i = j + 1; i <= max -1; i++)
+                {
+                    if (tab[i] < tab[min])
+                        min = i;
+                }
+                double temp = 0;
+         
+                temp = tab[j];
+                tab[j]= tab[min]; 
+                tab[min] = temp;
+                
+                ListPrix.Items.Add(tab[j]);
+
+            }
+            if (max > 0)
+                ListPrix.Items.Add(tab[max - 1]);
+        }
+    }
+}
