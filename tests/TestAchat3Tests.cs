@@ -1,0 +1,100 @@
+using System.Windows.Forms;
+using WindowsTestAchat_3_;
+using Xunit;
+
+public class TestAchat3Tests
+{
+    static Form1 Open(params string[] prices)
+    {
+        var form = new Form1();
+        form.Show();
+        foreach (string price in prices)
+        {
+            form.Box("TxtPrix").Text = price;
+            form.Press("BtnAjouter");
+        }
+        return form;
+    }
+
+    [Fact]
+    public void CalculerShowsMeanAndPercentages()
+    {
+        using (Form1 form = Open("10", "20", "60"))
+        {
+            form.Press("BtnCalculer");
+            Assert.Equal("30€", form.Box("TxtPrixMoyen").Text);
+            Assert.Equal(new[] { "33,33%", "66,67%", "200%" }, form.Items("ListPourcentages"));
+        }
+    }
+
+    [Theory]
+    [InlineData("RdBtnSelection")]
+    [InlineData("RdBtnInsertion")]
+    [InlineData("RdBtnBulles")]
+    public void TrierSortsAscendingByTheChosenMethod(string method)
+    {
+        using (Form1 form = Open("30", "2,5", "20", "10", "2,5"))
+        {
+            form.Find<RadioButton>(method).Checked = true;
+            form.Press("BtnTrier");
+            Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrixTries"));
+            Assert.Equal(5, form.Items("ListPrix").Length);
+        }
+    }
+
+    [Fact]
+    public void RechercherSaysWhetherThePriceIsInTheSortedList()
+    {
+        using (Form1 form = Open("20", "12,5"))
+        {
+            form.Box("TxtPrixRecherche").Text = "12,5";
+            Assert.Equal(new[] { "Absent" }, form.Press("BtnRechercher"));
+            form.Press("BtnTrier");
+            Assert.Equal(new[] { "Présent" }, form.Press("BtnRechercher"));
+            form.Box("TxtPrixRecherche").Text = "15";
+            Assert.Equal(new[] { "Absent" }, form.Press("BtnRechercher"));
+        }
+    }
+
+    [Fact]
+    public void ToutEffacerClearsEverythingOnlyAfterYes()
+    {
+        using (Form1 form = Open("10", "20"))
+        {
+            form.Press("BtnCalculer");
+            form.Press("BtnTrier");
+            form.Box("TxtPrix").Text = "5";
+            Assert.Equal(new[] { "Etes-vous sur de vouloir tout effacer ?" }, form.Press("BtnToutEffacer", DialogResult.No));
+            Assert.Equal(2, form.Items("ListPrix").Length);
+            Assert.Equal("15€", form.Box("TxtPrixMoyen").Text);
+
+            form.Press("BtnToutEffacer", DialogResult.Yes);
+            Assert.Empty(form.Items("ListPrix"));
+            Assert.Empty(form.Items("ListPourcentages"));
+            Assert.Empty(form.Items("ListPrixTries"));
+            Assert.Equal("", form.Box("TxtPrix").Text);
+            Assert.Equal("", form.Box("TxtPrixMoyen").Text);
+        }
+    }
+
+    [Fact]
+    public void EffacerSelectionNeedsItemsThenASelectionThenYes()
+    {
+        using (Form1 form = Open())
+        {
+            Assert.Equal(new[] { "Il n'y a pas d'éléments à supprimer" }, form.Press("BtnEffacerSelection"));
+            form.Box("TxtPrix").Text = "10";
+            form.Press("BtnAjouter");
+            form.Box("TxtPrix").Text = "20";
+            form.Press("BtnAjouter");
+            form.Press("BtnTrier");
+            Assert.Equal(new[] { "Aucun élément n'a été sélectionné ! " }, form.Press("BtnEffacerSelection"));
+
+            form.Find<ListBox>("ListPrix").SelectedIndex = 0;
+            form.Find<ListBox>("ListPrixTries").SelectedIndex = 1;
+            Assert.Equal(new[] { "Etes-vous sur de vouloir effacer la sélection?" }, form.Press("BtnEffacerSelection", DialogResult.Yes));
+            Assert.Equal(new[] { "20" }, form.Items("ListPrix"));
+            Assert.Equal(new[] { "10" }, form.Items("ListPrixTries"));
+        }
+    }
+}

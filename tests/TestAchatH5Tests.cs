@@ -1,0 +1,59 @@
+using WindowsTestAchatH5;
+using Xunit;
+
+public class TestAchatH5Tests
+{
+    static FormTestAchatH5 Open(params string[] prices)
+    {
+        var form = new FormTestAchatH5();
+        form.Show();
+        foreach (string price in prices)
+        {
+            form.Box("TxtPrix").Text = price;
+            form.Press("BtnAjouter");
+        }
+        return form;
+    }
+
+    [Fact]
+    public void CalculerShowsMeanAndEachPercentage()
+    {
+        using (FormTestAchatH5 form = Open("10", "15"))
+        {
+            form.Press("BtnCalculer");
+            form.Press("BtnCalculer");
+            Assert.Equal("12,5", form.Box("TxtPrixMoyen").Text);
+            Assert.Equal(new[] { "10 / 12,5 --> Prct = 80 % ", "15 / 12,5 --> Prct = 120 % " }, form.Items("ListPourcentages"));
+        }
+    }
+
+    [Fact]
+    public void CalculerReportsAPriceThatIsNotANumber()
+    {
+        using (FormTestAchatH5 form = Open("10", ","))
+        {
+            Assert.Equal(new[] { " Erreur ... catch" }, form.Press("BtnCalculer"));
+        }
+    }
+
+    [Fact]
+    public void TrierParSelectionListsThePricesInAscendingOrder()
+    {
+        using (FormTestAchatH5 form = Open("30", "2,5", "20", "10", "2,5"))
+        {
+            form.Press("BtnTrier");
+            Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrixTriesSelection"));
+            Assert.Equal(new[] { "30", "2,5", "20", "10", "2,5" }, form.Items("ListPrix"));
+        }
+    }
+
+    [Fact]
+    public void TrierParInsertionListsThePricesInAscendingOrder()
+    {
+        using (FormTestAchatH5 form = Open("30", "2,5", "20", "10", "2,5"))
+        {
+            form.Press("BtnTrierInsertion");
+            Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrixTriesInsertion"));
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using WindowsTestAchatH7;
+using Xunit;
+
+public class TestAchatH7Tests
+{
+    static FrmTestAchatH7 Open(params string[] prices)
+    {
+        var form = new FrmTestAchatH7();
+        form.Show();
+        foreach (string price in prices)
+        {
+            form.Box("TxtPrix").Text = price;
+            form.Press("BtnAjouter");
+        }
+        return form;
+    }
+
+    [Fact]
+    public void CalculerShowsMeanAndEachPercentage()
+    {
+        using (FrmTestAchatH7 form = Open("10", "15"))
+        {
+            form.Press("BtnCalculer");
+            Assert.Equal("12,5 €", form.Box("TxtPrixMoyen").Text);
+            Assert.Equal(new[] { "10 € /12,5 € ==> Prct = 80 %", "15 € /12,5 € ==> Prct = 120 %" }, form.Items("ListPourcentages"));
+        }
+    }
+
+    [Fact]
+    public void TrierReplacesThePricesByThemInAscendingOrder()
+    {
+        using (FrmTestAchatH7 form = Open("30", "2,5", "20", "10", "2,5"))
+        {
+            form.Press("BtnTrier");
+            Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrix"));
+        }
+    }
+}
