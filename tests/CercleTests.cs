@@ -6,9 +6,8 @@ public class CercleTests
     [Fact]
     public void CalculerGivesCircumferenceSurfaceAndHistory()
     {
-        using (var form = new FrmCercle())
+        using (FrmCercle form = FormDriver.Open<FrmCercle>())
         {
-            form.Show();
             form.Box("TxtR").Text = "2,5";
             Assert.Empty(form.Press("BtnCalculer"));
             Assert.Equal("16", form.Box("TxtC").Text);

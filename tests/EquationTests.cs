@@ -4,13 +4,6 @@ using Xunit;
 
 public class EquationTests
 {
-    static FrmEquation Open()
-    {
-        var form = new FrmEquation();
-        form.Show();
-        return form;
-    }
-
     static void Enter(Form form, string a, string b, string c)
     {
         form.Box("TxtA").Text = a;
@@ -21,7 +14,7 @@ public class EquationTests
     [Fact]
     public void CalculerSolvesEachKindOfEquationAndLogsIt()
     {
-        using (FrmEquation form = Open())
+        using (FrmEquation form = FormDriver.Open<FrmEquation>())
         {
             Enter(form, "1", "-3", "2");
             form.Press("BtnCalculer");
@@ -58,7 +51,7 @@ public class EquationTests
     [Fact]
     public void CalculerExplainsWhatItCannotSolve()
     {
-        using (FrmEquation form = Open())
+        using (FrmEquation form = FormDriver.Open<FrmEquation>())
         {
             Enter(form, "0", "0", "0");
             Assert.Equal(new[] { "équation indéterminée,toutes solutions réelles sont possibles" }, form.Press("BtnCalculer"));
@@ -73,7 +66,7 @@ public class EquationTests
     [Fact]
     public void EffacerToutClearsEveryBoxAndTheHistoryOnlyAfterYes()
     {
-        using (FrmEquation form = Open())
+        using (FrmEquation form = FormDriver.Open<FrmEquation>())
         {
             Enter(form, "1", "-3", "2");
             form.Press("BtnCalculer");
@@ -93,7 +86,7 @@ public class EquationTests
     [Fact]
     public void SupprimerSelectionNeedsAHistoryThenASelectionThenYes()
     {
-        using (FrmEquation form = Open())
+        using (FrmEquation form = FormDriver.Open<FrmEquation>())
         {
             Assert.Equal(new[] { " L'effacement est inutile car la liste est vide " }, form.Press("BtnSupprimerSelection"));
             Enter(form, "1", "-3", "2");

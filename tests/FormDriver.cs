@@ -12,6 +12,24 @@ static class FormDriver
     static readonly MethodInfo OnKeyPress =
         typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
 
+    public static T Open<T>() where T : Form, new()
+    {
+        var form = new T();
+        form.Show();
+        return form;
+    }
+
+    /// <summary>Adds each price through TxtPrix and BtnAjouter, as 001, 006 and 007 name them.</summary>
+    public static T AddPrices<T>(this T form, params string[] prices) where T : Form
+    {
+        foreach (string price in prices)
+        {
+            form.Box("TxtPrix").Text = price;
+            form.Press("BtnAjouter");
+        }
+        return form;
+    }
+
     public static T Find<T>(this Form form, string name) where T : Control
     {
         return (T)form.Controls.Find(name, true).Single();
@@ -30,7 +48,7 @@ static class FormDriver
     /// <summary>Each key that no KeyPress handler marks Handled is typed; Backspace erases.</summary>
     public static void Type(this Form form, string box, string keys)
     {
-        TextBox textBox = form.Find<TextBox>(box);
+        TextBox textBox = form.Box(box);
         foreach (char key in keys)
         {
             var e = new KeyPressEventArgs(key);

@@ -4,17 +4,10 @@ using Xunit;
 /// <summary>004 WindowsFormsApplication1 and 005 WindowsPGCD, the two GCD calculators.</summary>
 public class PgcdTests
 {
-    static T Open<T>() where T : Form, new()
-    {
-        var form = new T();
-        form.Show();
-        return form;
-    }
-
     [Fact]
     public void RechercherGivesTheGcdOfTheTypedNumbers()
     {
-        using (var form = Open<WindowsFormsApplication1.FrmPGCD>())
+        using (var form = FormDriver.Open<WindowsFormsApplication1.FrmPGCD>())
         {
             form.Type("TxtA", "4a,-8");
             form.Type("TxtB", "189\b");
@@ -36,7 +29,7 @@ public class PgcdTests
     [Fact]
     public void CalculerGivesTheGcdOfTheTypedNumbers()
     {
-        using (var form = Open<WindowsPGCD.FrmPGCD>())
+        using (var form = FormDriver.Open<WindowsPGCD.FrmPGCD>())
         {
             form.Type("TxtA", "1a,-8");
             form.Type("TxtB", "489\b");
@@ -74,7 +67,7 @@ public class PgcdTests
     [Fact]
     public void EffacerLaSelectionNeedsAHistoryThenASelectionThenYes()
     {
-        using (var form = Open<WindowsFormsApplication1.FrmPGCD>())
+        using (var form = FormDriver.Open<WindowsFormsApplication1.FrmPGCD>())
         {
             Assert.Equal(new[] { " L'effacement est inutile car la liste est vide " }, form.Press("BtnEffacerLaSélection"));
             form.Box("TxtA").Text = "48";
@@ -93,7 +86,7 @@ public class PgcdTests
     [Fact]
     public void SupprimerLaSelectionShowsTheLineAndItsPositionThenRemovesIt()
     {
-        using (var form = Open<WindowsPGCD.FrmPGCD>())
+        using (var form = FormDriver.Open<WindowsPGCD.FrmPGCD>())
         {
             form.Box("TxtA").Text = "48";
             form.Box("TxtB").Text = "18";

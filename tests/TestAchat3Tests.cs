@@ -4,22 +4,10 @@ using Xunit;
 
 public class TestAchat3Tests
 {
-    static Form1 Open(params string[] prices)
-    {
-        var form = new Form1();
-        form.Show();
-        foreach (string price in prices)
-        {
-            form.Box("TxtPrix").Text = price;
-            form.Press("BtnAjouter");
-        }
-        return form;
-    }
-
     [Fact]
     public void CalculerShowsMeanAndPercentages()
     {
-        using (Form1 form = Open("10", "20", "60"))
+        using (Form1 form = FormDriver.Open<Form1>().AddPrices("10", "20", "60"))
         {
             form.Press("BtnCalculer");
             Assert.Equal("30€", form.Box("TxtPrixMoyen").Text);
@@ -33,7 +21,7 @@ public class TestAchat3Tests
     [InlineData("RdBtnBulles")]
     public void TrierSortsAscendingByTheChosenMethod(string method)
     {
-        using (Form1 form = Open("30", "2,5", "20", "10", "2,5"))
+        using (Form1 form = FormDriver.Open<Form1>().AddPrices("30", "2,5", "20", "10", "2,5"))
         {
             form.Find<RadioButton>(method).Checked = true;
             form.Press("BtnTrier");
@@ -45,7 +33,7 @@ public class TestAchat3Tests
     [Fact]
     public void RechercherSaysWhetherThePriceIsInTheSortedList()
     {
-        using (Form1 form = Open("20", "12,5"))
+        using (Form1 form = FormDriver.Open<Form1>().AddPrices("20", "12,5"))
         {
             form.Box("TxtPrixRecherche").Text = "12,5";
             Assert.Equal(new[] { "Absent" }, form.Press("BtnRechercher"));
@@ -59,13 +47,14 @@ public class TestAchat3Tests
     [Fact]
     public void ToutEffacerClearsEverythingOnlyAfterYes()
     {
-        using (Form1 form = Open("10", "20"))
+        using (Form1 form = FormDriver.Open<Form1>().AddPrices("10", "20"))
         {
             form.Press("BtnCalculer");
             form.Press("BtnTrier");
             form.Box("TxtPrix").Text = "5";
             Assert.Equal(new[] { "Etes-vous sur de vouloir tout effacer ?" }, form.Press("BtnToutEffacer", DialogResult.No));
             Assert.Equal(2, form.Items("ListPrix").Length);
+            Assert.Equal("5", form.Box("TxtPrix").Text);
             Assert.Equal("15€", form.Box("TxtPrixMoyen").Text);
 
             form.Press("BtnToutEffacer", DialogResult.Yes);
@@ -80,14 +69,10 @@ public class TestAchat3Tests
     [Fact]
     public void EffacerSelectionNeedsItemsThenASelectionThenYes()
     {
-        using (Form1 form = Open())
+        using (Form1 form = FormDriver.Open<Form1>())
         {
             Assert.Equal(new[] { "Il n'y a pas d'éléments à supprimer" }, form.Press("BtnEffacerSelection"));
-            form.Box("TxtPrix").Text = "10";
-            form.Press("BtnAjouter");
-            form.Box("TxtPrix").Text = "20";
-            form.Press("BtnAjouter");
-            form.Press("BtnTrier");
+            form.AddPrices("10", "20").Press("BtnTrier");
             Assert.Equal(new[] { "Aucun élément n'a été sélectionné ! " }, form.Press("BtnEffacerSelection"));
 
             form.Find<ListBox>("ListPrix").SelectedIndex = 0;

@@ -3,22 +3,10 @@ using Xunit;
 
 public class TestAchatH5Tests
 {
-    static FormTestAchatH5 Open(params string[] prices)
-    {
-        var form = new FormTestAchatH5();
-        form.Show();
-        foreach (string price in prices)
-        {
-            form.Box("TxtPrix").Text = price;
-            form.Press("BtnAjouter");
-        }
-        return form;
-    }
-
     [Fact]
     public void CalculerShowsMeanAndEachPercentage()
     {
-        using (FormTestAchatH5 form = Open("10", "15"))
+        using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("10", "15"))
         {
             form.Press("BtnCalculer");
             form.Press("BtnCalculer");
@@ -30,7 +18,7 @@ public class TestAchatH5Tests
     [Fact]
     public void CalculerReportsAPriceThatIsNotANumber()
     {
-        using (FormTestAchatH5 form = Open("10", ","))
+        using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("10", ","))
         {
             Assert.Equal(new[] { " Erreur ... catch" }, form.Press("BtnCalculer"));
         }
@@ -39,7 +27,7 @@ public class TestAchatH5Tests
     [Fact]
     public void TrierParSelectionListsThePricesInAscendingOrder()
     {
-        using (FormTestAchatH5 form = Open("30", "2,5", "20", "10", "2,5"))
+        using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("30", "2,5", "20", "10", "2,5"))
         {
             form.Press("BtnTrier");
             Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrixTriesSelection"));
@@ -50,7 +38,7 @@ public class TestAchatH5Tests
     [Fact]
     public void TrierParInsertionListsThePricesInAscendingOrder()
     {
-        using (FormTestAchatH5 form = Open("30", "2,5", "20", "10", "2,5"))
+        using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("30", "2,5", "20", "10", "2,5"))
         {
             form.Press("BtnTrierInsertion");
             Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrixTriesInsertion"));

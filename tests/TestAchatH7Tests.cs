@@ -3,22 +3,10 @@ using Xunit;
 
 public class TestAchatH7Tests
 {
-    static FrmTestAchatH7 Open(params string[] prices)
-    {
-        var form = new FrmTestAchatH7();
-        form.Show();
-        foreach (string price in prices)
-        {
-            form.Box("TxtPrix").Text = price;
-            form.Press("BtnAjouter");
-        }
-        return form;
-    }
-
     [Fact]
     public void CalculerShowsMeanAndEachPercentage()
     {
-        using (FrmTestAchatH7 form = Open("10", "15"))
+        using (FrmTestAchatH7 form = FormDriver.Open<FrmTestAchatH7>().AddPrices("10", "15"))
         {
             form.Press("BtnCalculer");
             Assert.Equal("12,5 €", form.Box("TxtPrixMoyen").Text);
@@ -29,7 +17,7 @@ public class TestAchatH7Tests
     [Fact]
     public void TrierReplacesThePricesByThemInAscendingOrder()
     {
-        using (FrmTestAchatH7 form = Open("30", "2,5", "20", "10", "2,5"))
+        using (FrmTestAchatH7 form = FormDriver.Open<FrmTestAchatH7>().AddPrices("30", "2,5", "20", "10", "2,5"))
         {
             form.Press("BtnTrier");
             Assert.Equal(new[] { "2,5", "2,5", "10", "20", "30" }, form.Items("ListPrix"));
