@@ -12,11 +12,16 @@ static class FormDriver
     static readonly MethodInfo OnKeyPress =
         typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
 
-    public static T Open<T>() where T : Form, new()
+    public static Form Open(System.Type program)
     {
-        var form = new T();
+        var form = (Form)System.Activator.CreateInstance(program);
         form.Show();
         return form;
+    }
+
+    public static T Open<T>() where T : Form
+    {
+        return (T)Open(typeof(T));
     }
 
     /// <summary>Adds each price through TxtPrix and BtnAjouter, as 001, 006 and 007 name them.</summary>

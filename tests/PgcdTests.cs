@@ -48,9 +48,8 @@ public class PgcdTests
     [InlineData(typeof(WindowsPGCD.FrmPGCD), "BtnCalCuler", "ListPgcdCalculer")]
     public void EffacerToutClearsBoxesAndHistoryOnlyAfterYes(System.Type program, string calculer, string list)
     {
-        using (var form = (Form)System.Activator.CreateInstance(program))
+        using (Form form = FormDriver.Open(program))
         {
-            form.Show();
             form.Box("TxtA").Text = "48";
             form.Box("TxtB").Text = "18";
             form.Press(calculer);

@@ -11,9 +11,8 @@ public class PrixTests
     [InlineData(typeof(WindowsTestAchatH7.FrmTestAchatH7))]
     public void AjouterAddsTheTypedPriceAndEmptiesTheBox(Type program)
     {
-        using (var form = (Form)Activator.CreateInstance(program))
+        using (Form form = FormDriver.Open(program))
         {
-            form.Show();
             form.Type("TxtPrix", "1a2.,-55\b");
             Assert.Equal("12,5", form.Box("TxtPrix").Text);
             form.Press("BtnAjouter");

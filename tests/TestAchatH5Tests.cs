@@ -9,6 +9,7 @@ public class TestAchatH5Tests
         using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("10", "15"))
         {
             form.Press("BtnCalculer");
+            // A second Calculer replaces the percentages: the list is emptied first.
             form.Press("BtnCalculer");
             Assert.Equal("12,5", form.Box("TxtPrixMoyen").Text);
             Assert.Equal(new[] { "10 / 12,5 --> Prct = 80 % ", "15 / 12,5 --> Prct = 120 % " }, form.Items("ListPourcentages"));
