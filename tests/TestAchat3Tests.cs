@@ -10,6 +10,8 @@ public class TestAchat3Tests
         using (Form1 form = FormDriver.Open<Form1>().AddPrices("10", "20", "60"))
         {
             form.Press("BtnCalculer");
+            // A second Calculer replaces the percentages: the list is emptied first.
+            form.Press("BtnCalculer");
             Assert.Equal("30€", form.Box("TxtPrixMoyen").Text);
             Assert.Equal(new[] { "33,33%", "66,67%", "200%" }, form.Items("ListPourcentages"));
         }
@@ -21,7 +23,8 @@ public class TestAchat3Tests
     [InlineData("RdBtnBulles")]
     public void TrierSortsAscendingByTheChosenMethod(string method)
     {
-        using (Form1 form = FormDriver.Open<Form1>().AddPrices("30", "2,5", "20", "10", "2,5"))
+        // Ajouter leaves out what does not read as a price, such as "," or "1,,5".
+        using (Form1 form = FormDriver.Open<Form1>().AddPrices("30", "2,5", ",", "20", "1,,5", "10", "2,5"))
         {
             form.Find<RadioButton>(method).Checked = true;
             form.Press("BtnTrier");
@@ -41,6 +44,8 @@ public class TestAchat3Tests
             Assert.Equal(new[] { "Présent" }, form.Press("BtnRechercher"));
             form.Box("TxtPrixRecherche").Text = "15";
             Assert.Equal(new[] { "Absent" }, form.Press("BtnRechercher"));
+            form.Box("TxtPrixRecherche").Text = "";
+            Assert.Equal(new[] { "Le prix recherché doit être un nombre" }, form.Press("BtnRechercher"));
         }
     }
 

@@ -82,7 +82,7 @@ namespace WindowsTestAchat_3_
             for (i = 0; i <= n - 1; i++)
             {
                 // Parsing uses the current culture, so a comma counts as the decimal separator
-                // only where that culture uses one. Unparsable text throws FormatException.
+                // only where that culture uses one. BtnAjouter lets only parsable text in.
                 X[i] = double.Parse(Liste.Items[i].ToString());
             }
         }
@@ -216,10 +216,12 @@ namespace WindowsTestAchat_3_
         /// <param name="e">Evénement à traiter</param>
         private void BtnAjouter_Click(object sender, EventArgs e)
         {
+            double prixSaisi;
             // On rajoute une valeur dans la boîte de liste "ListPrix"
-            if (TxtPrix.Text != "")
+            // The key filter lets through "," or "1,,5", which no sort or calculation can read.
+            if (double.TryParse(TxtPrix.Text, out prixSaisi))
             {
-                //On Ajoute si la valeur n'est pas vide
+                //On Ajoute si la valeur est un nombre
                 ListPrix.Items.Add(TxtPrix.Text);
                 //On efface puis on sélectionne le contenu de Prix
                 TxtPrix.Clear();
@@ -269,20 +271,27 @@ namespace WindowsTestAchat_3_
         {
             // Variables
             double sommePrix = 0;
-            // With no prices, n is 0, the mean is 0/0 (NaN) and no percentage is listed.
             double prixMoyen;
             // For example, prices 10, 20 and 60 give a mean of 30 and percentages 33.33%, 66.67%
             // and 200%.
             double pourcentagePlace;
             // Taille du vecteur
             int n = ListPrix.Items.Count;
+            // The previous results are replaced, not appended to.
+            ListPourcentages.Items.Clear();
+            // With no prices the mean would be 0/0 (NaN).
+            if (n == 0)
+            {
+                MessageBox.Show("La liste des prix est vide");
+                return;
+            }
             // Génération d'un vecteur de prix utilisé pour le calcul des pourcentages
             double[] prix = new double[n];
             // Boucle des des prix afin de calculer la somme des prix
             for (int i = 0; i <= n - 1; i++)
             {
-                // Items hold the typed text, so the conversion uses the current culture and throws
-                // FormatException on text such as a lone comma.
+                // Items hold the typed text, which BtnAjouter has checked with the same current
+                // culture, so the conversion succeeds.
                 prix[i] = Convert.ToDouble(ListPrix.Items[i]);
                 sommePrix = sommePrix + prix[i];
             }
@@ -292,8 +301,6 @@ namespace WindowsTestAchat_3_
             //Phase de calcul
             for (int i = 0; i <= n - 1; i++) 
             { 
-                // Results are appended; earlier ones stay in ListPourcentages until that list is
-                // cleared.
                 pourcentagePlace = prix[i] / prixMoyen;
                 // Math.Round with no mode argument rounds exact halves to the even digit.
                 pourcentagePlace = Math.Round(pourcentagePlace * 100, 2);
@@ -428,9 +435,13 @@ namespace WindowsTestAchat_3_
             int n = ListPrixTries.Items.Count;
             double[] prix = new double[n];            
             Lire(ListPrixTries, prix);
-            // Empty or non-numeric text throws FormatException, since this box has no key filter.
-            double prixrecherche = Convert.ToDouble(TxtPrixRecherche.Text);
-            if (Trouve(prixrecherche, prix))
+            // This box has no key filter, so its text may be empty or not a number.
+            double prixrecherche;
+            if (!double.TryParse(TxtPrixRecherche.Text, out prixrecherche))
+            {
+                MessageBox.Show("Le prix recherché doit être un nombre");
+            }
+            else if (Trouve(prixrecherche, prix))
             {
                 MessageBox.Show("Présent");
             }
