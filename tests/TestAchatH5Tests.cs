@@ -16,12 +16,15 @@ public class TestAchatH5Tests
         }
     }
 
-    [Fact]
-    public void CalculerReportsAPriceThatIsNotANumber()
+    [Theory]
+    [InlineData("BtnCalculer")]
+    [InlineData("BtnTrier")]
+    [InlineData("BtnTrierInsertion")]
+    public void CalculerAndTheSortsReportAPriceThatIsNotANumber(string button)
     {
         using (FormTestAchatH5 form = FormDriver.Open<FormTestAchatH5>().AddPrices("10", ","))
         {
-            Assert.Equal(new[] { " Erreur ... catch" }, form.Press("BtnCalculer"));
+            Assert.Equal(new[] { " Erreur ... catch" }, form.Press(button));
         }
     }
 

@@ -55,7 +55,7 @@ namespace WindowsTestAchatH5
             int i;
             int n = X.Length;
             for (i = 0; i <= n - 1; i++)
-                ListPrixTriesSelection.Items.Add(X[i].ToString());
+                liste.Items.Add(X[i].ToString());
         }
         // -------------Ecrire un tableau avec ListBox-----------------
 
@@ -115,8 +115,9 @@ namespace WindowsTestAchatH5
                 ListPourcentages.Items.Clear();
 
                 Lire(ListPrix, prix);
-                // With no prices nbr is 0 and the division gives NaN rather than an exception, so
-                // the catch below does not handle it.
+                // With no prices nbr is 0 and the division would give NaN rather than an
+                // exception, so it is thrown for the catch below to report.
+                if (nbr == 0) throw new DivideByZeroException();
                 moy = SOMME(prix) / nbr;
                 moy = Math.Round(moy, 2);
 
@@ -141,39 +142,57 @@ namespace WindowsTestAchatH5
         // ---- Evénement lié au bouton de tri par selection ----
         private void BtnTrier_Click(object sender, EventArgs e)
         {
-            int nbr = (int)ListPrix.Items.Count;
-            double[] prix = new double[nbr];
+            try
+            {
+                int nbr = (int)ListPrix.Items.Count;
+                double[] prix = new double[nbr];
 
-            Lire(ListPrix, prix);
+                ListPrixTriesSelection.Items.Clear();
 
-            TrierSelection(prix);
+                Lire(ListPrix, prix);
 
-            Ecrire(ListPrix, prix);
+                TrierSelection(prix);
 
+                Ecrire(ListPrixTriesSelection, prix);
+            }
+            catch
+            {
+                MessageBox.Show(" Erreur ... catch");
+            }
         }
 
         // ---- Evénement lié au bouton de tri par insertion ----
         private void BtnTrierInsertion_Click(object sender, EventArgs e)
         {
-            int nbr = (int)ListPrix.Items.Count;
-            int i;
-            double x;
-            int j;
-            double[] prix = new double[nbr];
-            for (i = 0; i <= nbr - 1; i++)
-                prix[i] = Convert.ToDouble(ListPrix.Items[i].ToString());
-
-            for (i = 0; i <= nbr - 2; i++)
+            try
             {
-                // Insertion sort: x is the element at i+1; larger elements in prix[0..i] shift one
-                // slot right until x fits, and j ends at -1 when x is the smallest.
-                j = i; x = prix[i + 1];
-                for (; j > -1 && x < prix[j]; j--) prix[j + 1] = prix[j];
-                prix[j + 1] = x;
-            };
+                int nbr = (int)ListPrix.Items.Count;
+                int i;
+                double x;
+                int j;
+                double[] prix = new double[nbr];
 
-            for (i = 0; i <= nbr - 1; i++)
-                ListPrixTriesInsertion.Items.Add(prix[i]);
+                ListPrixTriesInsertion.Items.Clear();
+
+                for (i = 0; i <= nbr - 1; i++)
+                    prix[i] = Convert.ToDouble(ListPrix.Items[i].ToString());
+
+                for (i = 0; i <= nbr - 2; i++)
+                {
+                    // Insertion sort: x is the element at i+1; larger elements in prix[0..i] shift one
+                    // slot right until x fits, and j ends at -1 when x is the smallest.
+                    j = i; x = prix[i + 1];
+                    for (; j > -1 && x < prix[j]; j--) prix[j + 1] = prix[j];
+                    prix[j + 1] = x;
+                };
+
+                for (i = 0; i <= nbr - 1; i++)
+                    ListPrixTriesInsertion.Items.Add(prix[i]);
+            }
+            catch
+            {
+                MessageBox.Show(" Erreur ... catch");
+            }
         }
 
 
