@@ -14,7 +14,9 @@ namespace WindowsTestAchatH7
 
         private void BtnAjouter_Click(object sender, EventArgs e)
         {
-            if (TxtPrix.Text != "")
+            double prixSaisi;
+            // The key filter lets through "," or "1,,5", which Calculer and Trier cannot read.
+            if (double.TryParse(TxtPrix.Text, out prixSaisi))
             {
                 ListPrix.Items.Add(TxtPrix.Text);
                 TxtPrix.Clear();
@@ -43,6 +45,13 @@ namespace WindowsTestAchatH7
             double total = 0.0, Moy, Prct;
             int max = ListPrix.Items.Count;
             double[] Prix = new double[max];
+            ListPourcentages.Items.Clear();
+            // With no prices the mean would be 0/0 (NaN).
+            if (max == 0)
+            {
+                MessageBox.Show("La liste des prix est vide");
+                return;
+            }
             // trouver le prix moyen
             for (int i = 0; i <= max - 1; i++)
             {
