@@ -126,7 +126,12 @@ namespace WindowsPGCD
                         MessageBox.Show("L'élément sélectionner est : " + ListPgcdCalculer.SelectedItem);
                         MessageBox.Show("L'élément sélectionner ce trouve à la position : " + ListPgcdCalculer.SelectedIndex);
 
-                        ListPgcdCalculer.Items.Remove(ListPgcdCalculer.SelectedItem);
+                        // The list allows several lines to be selected: each one is removed, the
+                        // last first so that the positions of the others stay right.
+                        int[] positions = new int[ListPgcdCalculer.SelectedIndices.Count];
+                        ListPgcdCalculer.SelectedIndices.CopyTo(positions, 0);
+                        for (int i = positions.Length - 1; i >= 0; i--)
+                            ListPgcdCalculer.Items.RemoveAt(positions[i]);
                     }
                 }
             }
