@@ -96,7 +96,7 @@ namespace WindowsTestAchat_3_
         {
             // For example, {3, 1, 2} becomes {1, 3, 2} after i = 0 and {1, 2, 3} after i = 1. The
             // last pass swaps X[n-1] with itself.
-            int i, j, indMax;
+            int i, j, indMin;
             int n = X.Length;
             // ************************************************ //
             // Tri par sélection                                //
@@ -106,24 +106,24 @@ namespace WindowsTestAchat_3_
 
             for (i = 0; i <= n - 1; ++i)
             {
-                //Initialisation de : indMax
-                indMax = i;
+                //Initialisation de : indMin
+                indMin = i;
                 //Boucle de second niveau, elle cherche le plus petit élément dans le tableau
-                // indMax est l'indice de l'élément le plus petit et j parcourt l'ensemble du tableau
+                // indMin est l'indice de l'élément le plus petit et j parcourt l'ensemble du tableau
                 // On commence sa recherche à i+1
                 for (j = i+1; j <= n-1; ++j)
                 {
-                    // Si on trouve un élément plus petit que l'élément courant, on met à jour indMax
-                    if (X[j] < X[indMax])
+                    // Si on trouve un élément plus petit que l'élément courant, on met à jour indMin
+                    if (X[j] < X[indMin])
                     {
-                        // indMax holds the index of the smallest value seen so far. Strict < keeps
+                        // indMin holds the index of the smallest value seen so far. Strict < keeps
                         // the first of several equal minima.
-                        indMax = j;
+                        indMin = j;
                     }
                 } //Fin boucle 2
 
-                // Le plus petit élément est en indMax, on l'échange avec X[i]
-                Echanger(ref X[i], ref X[indMax]);
+                // Le plus petit élément est en indMin, on l'échange avec X[i]
+                Echanger(ref X[i], ref X[indMin]);
                 
             } //fin boucle 1
 
