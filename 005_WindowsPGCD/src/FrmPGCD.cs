@@ -44,36 +44,36 @@ namespace WindowsPGCD
                 long valeurB = Convert.ToInt32(TxtB.Text);
 
                 long result;//variable local pour résultat
-                long valeurD;
-                long valeurF;
+                long valeurMax;
+                long valeurMin;
 
-                // The larger value goes in valeurD. If it went in valeurF, the first loop pass
+                // The larger value goes in valeurMax. If it went in valeurMin, the first loop pass
                 // would just swap them.
                 if (valeurA >= valeurB)
                 {
 
-                    valeurD = valeurA;
-                    valeurF = valeurB;
+                    valeurMax = valeurA;
+                    valeurMin = valeurB;
 
                 }
                 else
                 {
-                    valeurD = valeurB;
-                    valeurF = valeurA;
+                    valeurMax = valeurB;
+                    valeurMin = valeurA;
                 }
 
                 //while algoritme euclidien
-                while (valeurF != 0)
+                while (valeurMin != 0)
                 {
                     // Worked example, PGCD(48, 18): 48 % 18 = 12, 18 % 12 = 6, 12 % 6 = 0, giving
                     // 6.
-                    long valeurG = valeurD % valeurF;
-                    valeurD = valeurF;
-                    valeurF = valeurG;
+                    long reste = valeurMax % valeurMin;
+                    valeurMax = valeurMin;
+                    valeurMin = reste;
                 }
 
                 // If one input is 0 the result is the other one; if both are 0 the result is 0.
-                result = valeurD;
+                result = valeurMax;
 
                 //Convert et affiche le resultat dans le textBox
                 TxtPGCD.Text = "" + result;
