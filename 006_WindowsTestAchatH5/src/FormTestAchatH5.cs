@@ -43,7 +43,7 @@ namespace WindowsTestAchatH5
             int i;
             // The list count sets the loop bound, so X must have at least that many slots; callers
             // size it from the same list.
-            int nbr = (int)Liste.Items.Count;
+            int nbr = Liste.Items.Count;
             for (i = 0; i <= nbr - 1; i++)
                 X[i] = Convert.ToDouble(Liste.Items[i]);
         }
@@ -108,7 +108,7 @@ namespace WindowsTestAchatH5
          try
            {
                 double moy, pct;
-                int nbr = (int)ListPrix.Items.Count;
+                int nbr = ListPrix.Items.Count;
                 int i;
                 double[] prix = new double[nbr];
 
@@ -144,7 +144,7 @@ namespace WindowsTestAchatH5
         {
             try
             {
-                int nbr = (int)ListPrix.Items.Count;
+                int nbr = ListPrix.Items.Count;
                 double[] prix = new double[nbr];
 
                 ListPrixTriesSelection.Items.Clear();
@@ -166,7 +166,7 @@ namespace WindowsTestAchatH5
         {
             try
             {
-                int nbr = (int)ListPrix.Items.Count;
+                int nbr = ListPrix.Items.Count;
                 int i;
                 double x;
                 int j;
