@@ -36,9 +36,9 @@ namespace WindowsEquation
                 // Parsing uses the current culture, so the decimal separator depends on the
                 // machine (a comma under French settings). Any parse failure lands in the catch
                 // below, after the result boxes have already been cleared.
-                a = double.Parse(TxtA.Text.ToString());
-                b = double.Parse(TxtB.Text.ToString());
-                c = double.Parse(TxtC.Text.ToString());
+                a = double.Parse(TxtA.Text);
+                b = double.Parse(TxtB.Text);
+                c = double.Parse(TxtC.Text);
 
                 // An exact zero test: a tiny nonzero a such as 1e-300 still takes the quadratic
                 // path and may yield huge or infinite roots.
