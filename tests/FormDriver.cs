@@ -24,7 +24,7 @@ static class FormDriver
         return (T)Open(typeof(T));
     }
 
-    /// <summary>Adds each price through TxtPrix and BtnAjouter, as 001, 006 and 007 name them.</summary>
+    /// <summary>Adds each price through TxtPrix and BtnAjouter, as the three price-list forms name them.</summary>
     public static T AddPrices<T>(this T form, params string[] prices) where T : Form
     {
         foreach (string price in prices)

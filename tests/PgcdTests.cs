@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>004 WindowsFormsApplication1 and 005 WindowsPGCD, the two GCD calculators.</summary>
+/// <summary>WindowsFormsApplication1 and WindowsPGCD, the two GCD calculators.</summary>
 public class PgcdTests
 {
     [Fact]

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>The price box and Ajouter that 001, 006 and 007 each have under the same names.</summary>
+/// <summary>The price box and Ajouter that the three price-list forms each have under the same names.</summary>
 public class PrixTests
 {
     [Theory]
