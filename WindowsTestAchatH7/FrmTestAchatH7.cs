@@ -43,26 +43,26 @@ namespace WindowsTestAchatH7
         private void BtnCalculer_Click(object sender, EventArgs e)
         {
             double total = 0.0, Moy, Prct;
-            int max = ListPrix.Items.Count;
-            double[] Prix = new double[max];
+            int n = ListPrix.Items.Count;
+            double[] Prix = new double[n];
             ListPourcentages.Items.Clear();
             // With no prices the mean would be 0/0 (NaN).
-            if (max == 0)
+            if (n == 0)
             {
                 MessageBox.Show("La liste des prix est vide");
                 return;
             }
             // trouver le prix moyen
-            for (int i = 0; i <= max - 1; i++)
+            for (int i = 0; i <= n - 1; i++)
             {
                 Prix[i] = Convert.ToDouble(ListPrix.Items[i]);
                 total = total + Prix[i];
 
             }
-            Moy = total / max;
+            Moy = total / n;
             Moy = Math.Round(Moy, 2);
             // Trouver le pourcentage de chaque prix par rapport a la moyene.
-            for (int i = 0; i <= max - 1; i++)
+            for (int i = 0; i <= n - 1; i++)
             {
                 Prct = Math.Round((Prix[i] / Moy) * 100, 2);
                 ListPourcentages.Items.Add(Prix[i] + " € /" + Moy + " € ==> Prct = " + Prct + " %");
@@ -75,18 +75,18 @@ namespace WindowsTestAchatH7
 
         private void BtnTrier_Click(object sender, EventArgs e)
         {
-            int min, i, max;
+            int min, i, n;
             int j = 0;
-            max = ListPrix.Items.Count;
-            double[] tab = new double[max];
-            for (j = 0; j <= max - 1; j++)
+            n = ListPrix.Items.Count;
+            double[] tab = new double[n];
+            for (j = 0; j <= n - 1; j++)
                 tab[j] = Convert.ToDouble(ListPrix.Items[j]);
             ListPrix.Items.Clear();
 
-            for (j = 0; j <= max -2; j++)
+            for (j = 0; j <= n -2; j++)
             {
                 min = j;
-                for (i = j + 1; i <= max -1; i++)
+                for (i = j + 1; i <= n -1; i++)
                 {
                     if (tab[i] < tab[min])
                         min = i;
@@ -100,8 +100,8 @@ namespace WindowsTestAchatH7
                 ListPrix.Items.Add(tab[j]);
 
             }
-            if (max > 0)
-                ListPrix.Items.Add(tab[max - 1]);
+            if (n > 0)
+                ListPrix.Items.Add(tab[n - 1]);
         }
     }
 }
